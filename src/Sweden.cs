@@ -56,7 +56,7 @@ public class Sweden:MonoBehaviour{
   private IEnumerator checkInternetConnection(Action<bool> action)
   {
 
-    WWW www = new WWW("http://google.com");
+    using WWW www = new WWW("http://google.com");
     yield return www;
     // Any request error is recorded as offline, not only a missing connection.
     if (www.error != null) {

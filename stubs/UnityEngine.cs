@@ -13,13 +13,15 @@ namespace UnityEngine{
   public static class Debug{
     public static void Log(object message){System.Console.WriteLine(message);}
   }
-  public class WWW{
+  public class WWW:System.IDisposable{
     public string error;
+    System.Net.Http.HttpClient client = new System.Net.Http.HttpClient();
     public WWW(string url){
       try{
-        var response = new System.Net.Http.HttpClient().GetAsync(url).Result;
+        var response = client.GetAsync(url).Result;
         if(!response.IsSuccessStatusCode) error = response.StatusCode.ToString();
       }catch(System.Exception e){error = e.Message;}
     }
+    public void Dispose(){client.Dispose();}
   }
 }
